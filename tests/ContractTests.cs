@@ -162,5 +162,13 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract.Tests
         {
             Assert.Equal("1.2.3.4", new AppVersion { Major = 1, Minor = 2, Build = 3, Revision = 4 }.ToString());
         }
+
+        [Fact]
+        public void BranchConfigWithoutHostHasNoTextInsteadOfThrowing()
+        {
+            AppBranchConfig config = JsonBase.Parse<AppBranchConfig>("{\"BranchID\":3,\"BranchName\":\"主干\"}");
+
+            Assert.Null(config.ToString());
+        }
     }
 }

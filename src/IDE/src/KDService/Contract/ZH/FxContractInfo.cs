@@ -1111,7 +1111,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
         /// </summary>
         public override string ToString()
         {
-            return this.CSSHost.HostRemark;
+            return this.CSSHost?.HostRemark;
         }
     }
 
