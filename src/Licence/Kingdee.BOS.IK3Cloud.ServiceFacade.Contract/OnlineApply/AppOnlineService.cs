@@ -11,7 +11,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
     /// <summary>
     /// 检查每个租户1小时能操作2次是否超出允许的范围
     /// </summary>
-    public class TenantCheckLimit_BraraLor : JsonBase
+    public class TenantCheckLimit : JsonBase
     {
         /// <summary>
         /// 租户ID（T_Md_BOSDataCenter.FRuntimeId）
@@ -27,7 +27,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
     /// <summary>
     /// 租户超出请求频率，只允许推送2小时返回信息
     /// </summary>
-    public class TenantLimitResponse_BraraLor : JsonBase
+    public class TenantLimitResponse : JsonBase
     {
         /// <summary>
         /// 当前租户在1小时内重复提交的次数
@@ -43,7 +43,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
     /// <summary>
     /// 租户是否为IT运维人员
     /// </summary>
-    public class IsTenantIT_BraraLor : JsonBase
+    public class IsTenantIT : JsonBase
     {
         /// <summary>
         /// 客户租户ID（T_Md_BOSDataCenter.FRuntimeId）
@@ -59,7 +59,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
     /// <summary>
     /// 租户是否为IT运维人员的接口返回结果
     /// </summary>
-    public class IsTenantITResponse_BraraLor : JsonBase
+    public class IsTenantITResponse : JsonBase
     {
         /// <summary>
         /// 此租户是否为IT运维人员
@@ -79,7 +79,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
     /// <summary>
     /// 申请人
     /// </summary>
-    public class Applier_BraraLor : JsonBase
+    public class Applier : JsonBase
     {
         /// <summary>
         /// 申请人昵称
@@ -98,7 +98,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
     /// <summary>
     /// 二次开发本次发布的模块及功能。
     /// </summary>
-    public class DeveloperFunction_BraraLor : JsonBase
+    public class AppOnlineApplyDeveloperFunction : JsonBase
     {
         /// <summary>
         /// 开发定制功能模块
@@ -114,7 +114,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
     /// <summary>
     /// 提交上线申请参数对象
     /// </summary>
-    public class AppOnlineApply_BraraLor : JsonBase
+    public class AppOnlineApply : JsonBase
     {
         /// <summary>
         /// 云+平台售前环境应用唯一标识ID
@@ -174,12 +174,12 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
         /// <summary>
         /// 二次开发本次发布的模块及功能
         /// </summary>
-        public List<DeveloperFunction_BraraLor> SecondaryDevPublishModule { get; set; }
+        public List<AppOnlineApplyDeveloperFunction> SecondaryDevPublishModule { get; set; }
 
         /// <summary>
         /// 申请人信息
         /// </summary>
-        public Applier_BraraLor Applier { get; set; }
+        public Applier Applier { get; set; }
 
         /// <summary>
         /// 当前应用基于什么标准版本进行的二次开发
@@ -189,13 +189,13 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
         /// <summary>
         /// 各级风险描述
         /// </summary>
-        public List<Risk_BraraLor> Risks { get; set; }
+        public List<Risk> Risks { get; set; }
     }
 
     /// <summary>
     /// 风险分析报告中的描述信息
     /// </summary>
-    public class Risk_BraraLor : JsonBase
+    public class Risk : JsonBase
     {
         /// <summary>
         /// 风险描述
@@ -214,7 +214,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
     /// <summary>
     /// 撤销开发者云上线申请的结果
     /// </summary>
-    public class RevertAppOnlineApply_BraraLor : JsonBase
+    public class RevertAppOnlineApply : JsonBase
     {
         /// <summary>
         /// 申请ID，唯一性
@@ -234,7 +234,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
     /// <summary>
     /// 云管云关联申请的状态回推
     /// </summary>
-    public class RelateTenantApplyRecall_BraraLor : JsonBase
+    public class RelateTenantApplyRecall : JsonBase
     {
         /// <summary>
         /// 应用的APPId,唯一性
@@ -260,7 +260,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
     /// <summary>
     /// 云管云上线申请的状态回推
     /// </summary>
-    public class AppOnlineApplyRecall_BraraLor : JsonBase
+    public class AppOnlineApplyRecall : JsonBase
     {
         /// <summary>
         /// 上线申请ID，唯一性

@@ -3,7 +3,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
     /// <summary>
     /// 取消租户与应用的关联申请
     /// </summary>
-    public class UndoRelateTenant_BraraLor : JsonBase
+    public class UndoRelateTenant : JsonBase
     {
         /// <summary>
         /// 关联申请的应用APPID，可查询
@@ -24,7 +24,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
     /// <summary>
     /// 关联申请
     /// </summary>
-    public class RelateTenantApply_BraraLor : UndoRelateTenant_BraraLor
+    public class RelateTenantApply : UndoRelateTenant
     {
         /// <summary>
         /// 应用名称
@@ -34,6 +34,6 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
         /// <summary>
         /// 申请人
         /// </summary>
-        public Applier_BraraLor Applier { get; set; }
+        public Applier Applier { get; set; }
     }
 }

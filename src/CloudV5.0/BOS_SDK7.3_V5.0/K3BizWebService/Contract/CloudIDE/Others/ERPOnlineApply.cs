@@ -102,7 +102,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
         /// <summary>
         /// 风险、分析报告风险描述列表
         /// </summary>
-        public List<Risk_BraraLor> RiskList { get; set; }
+        public List<Risk> RiskList { get; set; }
 
         /// <summary>
         /// 应用名称
