@@ -1919,23 +1919,23 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
                 string applyState = "";
                 switch (this.PublishState)
                 {
-                    case "0":
+                    case AppProductPublishResult.Publishing:
                         applyState = "发布中";
                         switch (this.ApplyState)
                         {
-                            case "S":
+                            case AppProductPublishStatus.Draft:
                                 applyState = "草稿";
                                 break;
-                            case "M":
+                            case AppProductPublishStatus.Checking:
                                 applyState = "审核中";
                                 break;
-                            case "N":
+                            case AppProductPublishStatus.CommitAgain:
                                 applyState = "重新发布";
                                 break;
-                            case "F":
+                            case AppProductPublishStatus.Processed:
                                 applyState = "已处理";
                                 break;
-                            case "R":
+                            case AppProductPublishStatus.ReturnBack:
                                 applyState = "已打回";
                                 break;
                             default:
@@ -1943,10 +1943,10 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
                                 break;
                         }
                         break;
-                    case "-1":
+                    case AppProductPublishResult.Fail:
                         applyState = "发布失败";
                         break;
-                    case "1":
+                    case AppProductPublishResult.Pass:
                         applyState = "发布成功";
                         break;
                     default:
