@@ -34,10 +34,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
         /// <returns></returns>
         public static InvokeResult<T> Parse<T>(String json)
         {
-            InvokeResult<T> result = KDObjectConverter
-                .DeserializeObject<InvokeResult<T>>(json);
-
-            return result;
+            return KDObjectConverter.DeserializeObject<InvokeResult<T>>(json);
         }
     }
 

@@ -973,7 +973,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
         /// <param name="baseUri"></param>
         /// <param name="type"></param>
         public AppBranchInfo(string cssServer, string baseUri
-            , AppBranchInfo.KindEnum type)
+            , KindEnum type)
         {
             this.CSSServer = cssServer;
             this.CSSBaseUri = baseUri;
@@ -1018,7 +1018,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
         /// <summary>
         /// 分支类型：0.开放应用；1.定制应用；
         /// </summary>
-        public AppBranchInfo.KindEnum Kind { get; set; }
+        public KindEnum Kind { get; set; }
 
         /// <summary>
         /// 修改时间
@@ -1296,7 +1296,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
         /// </summary>
         /// <param name="userId"></param>
         /// <param name="type"></param>
-        public AppParterInfo(int userId, AppParterInfo.TypeEnum type)
+        public AppParterInfo(int userId, TypeEnum type)
             : base()
         {
             this.UserId = userId;
@@ -1331,7 +1331,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
         /// <summary>
         /// 合作者
         /// </summary>
-        public AppParterInfo.TypeEnum Type { get; set; }
+        public TypeEnum Type { get; set; }
 
         /// <summary>
         /// 合作者类型文本
