@@ -21,7 +21,7 @@ namespace Kingdee.BOS.IK3Cloud.ServiceFacade.Contract
 		}
 
         /// <summary>
-        /// 铸币版本
+        /// 主版本
         /// </summary>
         public string MainVersion { get; set; }
 
